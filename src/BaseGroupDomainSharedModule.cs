@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.BaseGroup
+{
+    public class BaseGroupDomainSharedModule : AbpModule
+    {
+
+    }
+}
